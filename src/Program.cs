@@ -36,14 +36,13 @@ namespace ConsoleApp1
             FileStream fs = new FileStream("cb.txt", FileMode.Open, FileAccess.Read);
             StreamReader sr = new StreamReader(fs);
             // The whole file is read at once before parsing.
-            string[] sorok = sr.ReadToEnd().Split('\n');
+            string[] sorok = sr.ReadToEnd().Split('\n', StringSplitOptions.RemoveEmptyEntries);
             sr.Close();
             fs.Close();
 
-            // Index 0 is the header line; stopping at Length - 1 skips the last split piece, which
-            // is empty when the file ends with a newline. If the file has no trailing newline, the
-            // last record is dropped.
-            for (int i = 1; i < sorok.Length - 1; i++)
+            // Index 0 is the header line; empty pieces are dropped by the split, so every record is
+            // read whether or not the file ends with a newline.
+            for (int i = 1; i < sorok.Length; i++)
             {
                 // Fields are hour;minute;count;name. Splitting only on '\n' leaves any '\r' at the
                 // end of the name field.
